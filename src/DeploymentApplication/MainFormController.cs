@@ -174,12 +174,12 @@ namespace DeploymentApplication
             }
 
             //Select the Device... 256Emulator|| 512Emulator|| Device
-            if (myMainForm.rb_SilverEmulator256.Checked == true)
+            if (myMainForm.rb_XNAEmulator256.Checked == true)
             {
                 WP7Device = WP7SDK.GetDevices().Single(d => d.Name.StartsWith("Windows Phone Emulator - 256 MB"));
                 myMainForm.tb_XNAStatus.Text += "Verbindung zum Emulator mit 256 MB wird hergestellt\r\n";
             }
-            else if (myMainForm.rb_SilverEmulator512.Checked == true)
+            else if (myMainForm.rb_XNAEmulator512.Checked == true)
             {
                 WP7Device = WP7SDK.GetDevices().Single(d => d.Name.StartsWith("Windows Phone Emulator - 512 MB"));
                 myMainForm.tb_XNAStatus.Text += "Verbindung zum Emulator mit 512 MB wird hergestellt\r\n";
@@ -228,7 +228,7 @@ namespace DeploymentApplication
                 //phone though 
 
                 //conducting some steps, that are neccessary to install a XNA game
-                XPathDocument xmlXnaDescription = new XPathDocument(XmlReader.Create("XapCacheFile.xml", new XmlReaderSettings { XmlResolver = null, DtdProcessing = DtdProcessing.Prohibit }));
+                XPathDocument xmlXnaDescription = new XPathDocument(XmlReader.Create(myMainForm.tb_XNACache.Text, new XmlReaderSettings { XmlResolver = null, DtdProcessing = DtdProcessing.Prohibit }));
                 var fileEntries = from XPathNavigator file in xmlXnaDescription.CreateNavigator().Select("//file")
                  select file;
 

@@ -125,5 +125,36 @@ namespace XNA_Deployment.Tests
             Assert.Contains("ProductID konnte nicht erstellt werden", form.tb_SilverStatus.Text);
             Assert.DoesNotContain("Anwendung wird installiert", form.tb_SilverStatus.Text);
         }
+
+        [Fact]
+        public void XNADeployIsEnabledOnlyOnceAllFieldsAreChosen()
+        {
+            form.tb_XNAApp.Text = Path.Combine(folder, "Spiel.xap");
+            form.tb_XNAIcon.Text = Path.Combine(folder, "GameThumbnail.png");
+            form.tb_XNAPID.Text = Guid.NewGuid().ToString("B");
+            Assert.False(DeployEnabledAfter("ValidationForXNADeployment", "bt_XNADeploy"));
+
+            form.tb_XNACache.Text = Path.Combine(folder, "XapCacheFile.xml");
+            Assert.True(DeployEnabledAfter("ValidationForXNADeployment", "bt_XNADeploy"));
+        }
+
+        [Fact]
+        public void DeployXNAAppInstallsOnTheXNATabsTargetWithTheChosenXapCacheFile()
+        {
+            Guid productID = Guid.NewGuid();
+            form.tb_XNAApp.Text = Path.Combine(folder, "Spiel.xap");
+            form.tb_XNAIcon.Text = Path.Combine(folder, "GameThumbnail.png");
+            form.tb_XNAPID.Text = productID.ToString("B");
+            form.tb_XNACache.Text = Write("XapCacheFile.xml", "<xapCache><file source=\"Content\\Level1.xnb\" archivePath=\"Content/Level1.xnb\" />"
+                + "<file source=\"Spiel.dll\" archivePath=\"Spiel.dll\" /></xapCache>");
+            form.rb_XNAEmulator512.Checked = true;
+            form.cb_XNALaunch.Checked = true;
+
+            controller.DeployXNAApp();
+            Assert.True(form.rb_SilverEmulator256.Checked);
+            Assert.True(InstalledOn("Windows Phone Emulator - 512 MB", productID));
+            Assert.False(InstalledOn("Windows Phone Emulator - 256 MB", productID));
+            Assert.Contains("Anwendung wurde gestartet", form.tb_XNAStatus.Text);
+        }
     }
 }
