@@ -41,10 +41,15 @@ namespace XNA_Deployment.Tests
             return typeof(MainForm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, arguments);
         }
 
+        private bool DeployEnabled(string button)
+        {
+            return ((Button)typeof(MainForm).GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Enabled;
+        }
+
         private bool DeployEnabledAfter(string validation, string button)
         {
             Call(validation);
-            return ((Button)typeof(MainForm).GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Enabled;
+            return DeployEnabled(button);
         }
 
         private static bool InstalledOn(string deviceName, Guid productID)
@@ -58,8 +63,8 @@ namespace XNA_Deployment.Tests
         {
             Assert.All(new[] { form.tb_SilverApp, form.tb_SilverIcon, form.tb_SilverPID, form.tb_XNAApp, form.tb_XNAIcon, form.tb_XNAPID, form.tb_XNACache },
                 textBox => Assert.Equal(DEFAULTTEXT, textBox.Text));
-            Assert.False(DeployEnabledAfter("ValidationForSilverlightDeployment", "bt_SilverDeploy"));
-            Assert.False(DeployEnabledAfter("ValidationForXNADeployment", "bt_XNADeploy"));
+            Assert.False(DeployEnabled("bt_SilverDeploy"));
+            Assert.False(DeployEnabled("bt_XNADeploy"));
         }
 
         [Fact]
