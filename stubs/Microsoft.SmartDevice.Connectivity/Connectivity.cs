@@ -40,7 +40,7 @@ namespace Microsoft.SmartDevice.Connectivity
 
         public List<Device> GetDevices()
         {
-            return new List<Device>(devices);
+            return devices;
         }
     }
 
